@@ -7,11 +7,17 @@ namespace Quasara
 		 private string errorMessage;
 		 public int temp1;
 		 private int inputpc=0;
+		 /// <summary>
+		 /// A struct, so copies are independent: editing a copied entry leaves the stored one
+		 /// unchanged.
+		 /// </summary>
 		 struct labtab {
 			 public int lp ;         	/* look up pc */
 			 public string label ;   /* label string */
 			 public int line ;       /* label at line number */
 			 public int oldline;
+			 public string s;
+			 public int addres;
        };
 		struct gdata{
 			public int prog; /* program counter */
