@@ -503,7 +503,8 @@ namespace Quasara
 
                             // Socket 2's list never offers 7Line. The "7Line" saved for socket 2
                             // therefore matches nothing there on restore, and this branch alone
-                            // rebuilds socket 2 when socket 1 is restored.
+                            // rebuilds socket 2 when socket 1 is restored. A module that socket 2
+                            // held loses its flag and chip string, so the other lists offer it again.
                             cBoxSocket2.Enabled = false;
                             txtSoket2.Text = "7Line";
                             pic7linS2.Visible = true;
@@ -515,6 +516,17 @@ namespace Quasara
                             pic4linS2.Visible = false;
                             picFireS2.Visible = false;
                             pic4lightS2.Visible = false;
+
+                            FlagS2Magnet = false;
+                            FlagS2Clamp = false;
+                            FlagS2Joystiq = false;
+                            FlagS2Servo = false;
+                            FlagS24Space = false;
+                            FlagS27Line = false;
+                            FlagS24Line = false;
+                            FlagS2Fire = false;
+                            FlagS24Light = false;
+                            chip2 = "";
                         }
                         if (motor == "4Line")
                         {

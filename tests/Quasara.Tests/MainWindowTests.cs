@@ -62,12 +62,16 @@ namespace Quasara.Tests
         public void SevenLineInSocket1_ClaimsSocket2_UntilAnotherChoiceOrFree()
         {
             ComboBox socket2 = Ui.Field<ComboBox>(main, "cBoxSocket2");
+            Choose(2, "Magnet");
             foreach (string release in new[] { "Home", "Free" })
             {
                 Choose(1, "7Line");
                 Assert.Equal(new[] { 81, 82 }, new[] { Code(1), Code(2) });
                 Assert.Equal("7Line", Shown(2));
                 Assert.False(socket2.Enabled);
+                // The module that socket 2 held is given back.
+                Assert.Equal("", Ui.Field<string>(main, "chip2"));
+                Assert.Contains("Magnet", Offered(3));
 
                 Choose(1, release);
                 Assert.True(socket2.Enabled);
