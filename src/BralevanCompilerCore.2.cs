@@ -72,6 +72,7 @@ namespace Quasara
                                     }
                                     else errormessage(word, "motor", "miss Enter", 3);
                                 }
+                                else errormessage(word, "motor", "this parametr should be a number", 2);
                             }
                             else if (tokentype(word) == 'i')
                             {
@@ -135,6 +136,7 @@ namespace Quasara
                                             }
                                             else errormessage(word, "motor", "miss Enter", 3);
                                         }
+                                        else errormessage(word, "motor", "this parametr should be a number", 2);
                                     }
                                     else if (tokentype(word) == 'i')
                                     {
@@ -295,9 +297,9 @@ namespace Quasara
                             l++;
                             // l_box[k] records whether the current if-depth has already had an
                             // else. A second else at the same depth is reported. Outside any if, k
-                            // is 0, so slot 0 is used, and a second top-level else is also
-                            // reported. The 4 bytes are counted only for an accepted else.
-                            if (l_box[k] == '\0')
+                            // is 0 and the else is reported, as the second pass has no if for it.
+                            // The 4 bytes are counted only for an accepted else.
+                            if (k > 0 && l_box[k] == '\0')
                             {                              //  В этом блоке проверяется соответствие всех встроенных команд переключения
                                 pc += 4;                   // на своих кратных местах, есть если имеется ошибка, то программа выдаст ошибку ""
                                 endlinecount++;
@@ -785,7 +787,9 @@ namespace Quasara
                         if (tokentype(word) == 'e')
                         {
                             k--;
-                            if (k < 0) errormessage(word, "endif", "miss match endif", 0);
+                            // A surplus endif is reported and leaves the depth at 0, so no slot
+                            // below l_box[0] is ever read.
+                            if (k < 0) { errormessage(word, "endif", "miss match endif", 0); k = 0; }
                             // l follows k back to the closed level.
                             l = k;
                             endlinecount++; 
@@ -1012,6 +1016,7 @@ namespace Quasara
                                     }
                                     else errormessage(word, "iftemp", "miss enter", 4);
                                  }
+                                 else errormessage(word, "iftemp", "miss then",3);
                                  }
                                  else errormessage(word, "iftemp", "re.num",3);
                                  }
@@ -1065,6 +1070,7 @@ namespace Quasara
                                     }
                                     else errormessage(word, "ifgas", "miss enter", 4);
                                  }
+                                 else errormessage(word, "ifgas", "miss then",3);
                                  }
                                  else errormessage(word, "ifgas", "re.num",3);
                                  }
@@ -1117,6 +1123,7 @@ namespace Quasara
                                     }
                                     else errormessage(word, "iflaser", "miss enter", 4);
                                  }
+                                 else errormessage(word, "iflaser", "miss then",3);
                                  }
                                  else errormessage(word, "iflaser", "re.num",3);
                                  }
@@ -1170,6 +1177,7 @@ namespace Quasara
                                     }
                                     else errormessage(word, "ifextra", "miss enter", 4);
                                  }
+                                 else errormessage(word, "ifextra", "miss then",3);
                                  }
                                  else errormessage(word, "ifextra", "re.num",3);
                                  }
@@ -1677,7 +1685,7 @@ namespace Quasara
                                                               // Register op register takes 4 bytes.
                                                               pc += 4;                             
                                                             }
-                                                            else errormessage(word, "math commands", "miss Enter",50);
+                                                            else errormessage(word, "math commands", "miss Enter",5);
                                                         }
                                                         else errormessage(word, "math commands", "reg.number",4); 
                                                     }
@@ -1761,7 +1769,8 @@ namespace Quasara
                                     // case-sensitive. Command words elsewhere use String.Compare
                                     // with ignoreCase true, so "Temp" is rejected here while
                                     // "MOTOR" is accepted as a command. A 'c' token not in this
-                                    // list adds no bytes and reports nothing.
+                                    // list is reported as an unknown command, as in the second
+                                    // pass.
                                     if (word == "7line")
                                     {
                                         // 7line, 4line, far, fire and 2servo need "." and a number
@@ -1916,6 +1925,7 @@ namespace Quasara
                                         }
                                         else errormessage(word, "math commands", "servo. ",2);
                                     }
+                                    else errormessage(word, "math commands", "unknown command ", 2);
                                 }
                                 else if (tokentype(word) == 'p')
                                 {

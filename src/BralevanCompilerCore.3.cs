@@ -1610,13 +1610,18 @@ namespace Quasara
                                     co++;
                                 }
                             }
+                            // This line's end is already read and counted: "endln" keeps the
+                            // next line from being skipped, and the count steps back so that the
+                            // goto's own line is reported.
                             if (co == 0)
                             {
-                                errormessage(token, "goto", "cannot find label", 0);
+                                endlinecount--;
+                                errormessage("endln", "goto", "cannot find label", 0);
                             }
                             else if (co > 1)
                             {
-                                errormessage(token, "goto", "same label", 0);
+                                endlinecount--;
+                                errormessage("endln", "goto", "same label", 0);
                             }
                         }
                     }

@@ -106,6 +106,8 @@ namespace Quasara
 		 // in the image.
 		 for(a=0;a<program.Length;a++)
 		   program[a]=0;
+		 try
+		 {
 		 if(firstview(this.text))
 		 {
             // Program counter reached by the first pass, kept for comparison with the second.
@@ -133,6 +135,13 @@ namespace Quasara
 				return true;
 		   }
 		 }
+		 }
+		 // getint's Convert.ToInt32 throws on a digit run too large for Int32.
+		 catch(OverflowException)
+		 {
+		   endlinecount++;
+		   errorMessage+="number is too large.\n";
+		 }
 		 return false;
 		 }
 
@@ -145,7 +154,7 @@ namespace Quasara
 		 static private int getint(string s)
 		 {
 			 // An empty string passes isnum, and a digit run too large for Int32 reaches
-			 // Convert.ToInt32 as it stands.
+			 // Convert.ToInt32 as it stands; Compile reports its OverflowException.
 			 if(isnum(s))
 				 return Convert.ToInt32(s);
 			 if (string.Compare(s,"up",true)==0)

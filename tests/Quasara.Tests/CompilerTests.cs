@@ -19,6 +19,9 @@ namespace Quasara.Tests
         public void Goto_ToAMissingLabel_IsAnError()
         {
             Assert.Contains("command=goto  cannot find label", Compile("goto nowhere"));
+            // The line after the goto is still read: its if pairs with the else.
+            Assert.Equal("error line:1  param=0 command=goto  cannot find label\r\n",
+                Compile("goto lop\nif r.1 == 5 then\nelse\nendif"));
         }
 
         [Fact]
@@ -33,6 +36,14 @@ namespace Quasara.Tests
         {
             Assert.Contains("miss match if-else-endif", Compile("if r.1 == 5 then\nmotor 1 + 50"));
             Assert.Contains("command=endif  miss match endif", Compile("endif"));
+            Assert.Contains("command=endif  miss match endif", Compile("endif\nendif\nif r.1 == 5 then"));
+        }
+
+        [Fact]
+        public void AnElseWithNoOpenIf_IsAnError()
+        {
+            Assert.Contains("command=else  miss match else", Compile("if r.1 == 5 then\nendif\nendif\nelse"));
+            Assert.Contains("command=else  miss match else", Compile("motor 1 + 50\nelse"));
         }
 
         [Fact]
@@ -53,6 +64,22 @@ namespace Quasara.Tests
         public void AValueOutOfRange_IsAnError()
         {
             Assert.Contains("power of motors must be less than 100.", Compile("motor 1 + 500"));
+            Assert.Equal("number is too large.\n", Compile("wait 3000000000"));
+        }
+
+        [Fact]
+        public void AMotorWhosePowerIsNotANumber_IsAnError()
+        {
+            Assert.Contains("command=motor  this parametr should be a number", Compile("motor 1 + fast"));
+            Assert.Contains("command=motor  this parametr should be a number", Compile("motor r.1 + fast"));
+        }
+
+        [Fact]
+        public void TheFirstPass_ReportsEveryFaultyLine_BesideOtherErrors()
+        {
+            foreach (string command in new[] { "iftemp", "ifgas", "iflaser", "ifextra" })
+                Assert.Contains("command=" + command + "  miss then", Compile(command + " > r.1 than\nnext"));
+            Assert.Contains("command=math commands  unknown command", Compile("r.1 = Temp\nnext"));
         }
 
         [Fact]
