@@ -10,15 +10,16 @@ namespace Quasara
         /// Scans the program text token by token until nexttoken returns "end". Each statement is
         /// checked against the forms its command allows. Every statement that parses fully adds its
         /// translated size in bytes to pc, so labels and servo entries stored in tab get byte
-        /// addresses. The method also tracks if/else/endif depth in k and for/next depth in j. It
-        /// returns true only when no error was reported and both depths are back at zero.
+        /// addresses. The method also tracks if/else/endif depth in if_index and for/next depth in
+        /// for_index. It returns true only when no error was reported and both depths are back at
+        /// zero.
         /// </summary>
         private bool firstview(String text)
         {
-           int k, j, l;
+           int if_index, for_index, l;
             // One slot per if-depth: '\0' means no else seen yet at that depth, and '\x1' means
             // one was. A new char array is all '\0', so depth 0 starts clear.
-            char[] l_box= new char[1000];
+            char[] else_seen= new char[1000];
             // error is reset so the check after the loop reflects only this pass.
             error = 0;
             // pc starts at 0, so every address stored in tab is a byte offset from the start of
@@ -27,8 +28,8 @@ namespace Quasara
             // inputpc is the read position that nexttoken advances through ref. Starting it at 0
             // rescans the whole text on each call.
             inputpc = 0;
-            k = 0;
-            j = 0;
+            if_index = 0;
+            for_index = 0;
             l = 0;
             endlinecount = 0;
             // tab is refilled from slot 0 on each pass. Entries beyond the new count keep whatever
@@ -295,17 +296,18 @@ namespace Quasara
                         if (tokentype(word) == 'e')
                         {
                             l++;
-                            // l_box[k] records whether the current if-depth has already had an
-                            // else. A second else at the same depth is reported. Outside any if, k
-                            // is 0 and the else is reported, as the second pass has no if for it.
+                            // else_seen[if_index] records whether the current if-depth has already
+                            // had an else. A second else at the same depth is reported. Outside any
+                            // if, if_index is 0 and the else is reported, as the second pass has no
+                            // if for it.
                             // The 4 bytes are counted only for an accepted else.
-                            if (k > 0 && l_box[k] == '\0')
+                            if (if_index > 0 && else_seen[if_index] == '\0')
                             {                              //  В этом блоке проверяется соответствие всех встроенных команд переключения
                                 pc += 4;                   // на своих кратных местах, есть если имеется ошибка, то программа выдаст ошибку ""
                                 endlinecount++;
                                 // Marks this depth so the next else before endif at the same depth
                                 // is rejected.
-                                l_box[k] = '\x1';
+                                else_seen[if_index] = '\x1';
                             }
                             else errormessage(word, "else", "miss match else", 0);
                         }
@@ -564,10 +566,10 @@ namespace Quasara
                     {                                                       // В этом блоке проверяются команды, задавания цикла
                         // As with if, the loop depth is raised before the syntax is checked, so a
                         // for line with an error still pairs with its next.
-                        j++;
+                        for_index++;
                         word = nexttoken(text, ref inputpc);
-                        // The loop variable must be a register. A number here is reported, but j
-                        // has already been raised.
+                        // The loop variable must be a register. A number here is reported, but
+                        // for_index has already been raised.
                         if (tokentype(word) == 'r')
                         {
                             word = nexttoken(text, ref inputpc);
@@ -630,14 +632,14 @@ namespace Quasara
                     else if (String.Compare(word, "next", true) == 0)
                     {                                                     // В этом блоке проверяются команды, задания конца цикла
                         word = nexttoken(text, ref inputpc);
-                        // next takes no operand. Anything before end of line is reported and j
-                        // stays unchanged.
+                        // next takes no operand. Anything before end of line is reported and
+                        // for_index stays unchanged.
                         if (tokentype(word) == 'e')
                         {
-                            j--;
+                            for_index--;
                             // The mismatch is reported, but the line is still counted and its 8
                             // bytes are still added.
-                            if (j < 0) errormessage(word, "next", "miss match next", 0);
+                            if (for_index < 0) errormessage(word, "next", "miss match next", 0);
                             endlinecount++;
                             // next takes 8 bytes, separate from the bytes of its for.
                             pc += 8; 
@@ -786,12 +788,12 @@ namespace Quasara
                         // endif takes no operand. If anything follows, the depth is not lowered.
                         if (tokentype(word) == 'e')
                         {
-                            k--;
+                            if_index--;
                             // A surplus endif is reported and leaves the depth at 0, so no slot
-                            // below l_box[0] is ever read.
-                            if (k < 0) { errormessage(word, "endif", "miss match endif", 0); k = 0; }
-                            // l follows k back to the closed level.
-                            l = k;
+                            // below else_seen[0] is ever read.
+                            if (if_index < 0) { errormessage(word, "endif", "miss match endif", 0); if_index = 0; }
+                            // l follows if_index back to the closed level.
+                            l = if_index;
                             endlinecount++; 
                         }
                         else errormessage(word, "endif", "miss enter",1);
@@ -857,11 +859,11 @@ namespace Quasara
                         // syntax still opens a level, so its endif finds something to close and
                         // does not add a second, unrelated mismatch report. The same order is used
                         // by every if-family command below.
-                        k++;
+                        if_index++;
                         // The new depth's slot is cleared on entry because a sibling block at the
                         // same depth may have left its mark. Without this, if A else endif
                         // followed by if B else would report B's else as a mismatch.
-                        l_box[k] = '\0';
+                        else_seen[if_index] = '\0';
                         word = nexttoken(text, ref inputpc);
                         // The left side of an if must be register.number. Only the right side may
                         // be a plain number.
@@ -938,8 +940,8 @@ namespace Quasara
 
                     else if (String.Compare(word, "iftouch", true) == 0)
                     {                                                       //В этом блоке проверяются условия при нажатия кнопок
-                        k++;
-                        l_box[k] = '\0';
+                        if_index++;
+                        else_seen[if_index] = '\0';
                         word = nexttoken(text, ref inputpc);
                         // iftouch takes "." and then two 'i' tokens, without a comparison
                         // operator.
@@ -974,8 +976,8 @@ namespace Quasara
 
                     else if (String.Compare(word, "iftemp", true) == 0)
                     {
-                        k++;
-                        l_box[k] = '\0';
+                        if_index++;
+                        else_seen[if_index] = '\0';
                         word = nexttoken(text, ref inputpc);
                         // iftemp, ifgas, iflaser and ifextra accept only ">" or "<", then a number
                         // or register.number, then "then". Each takes 8 bytes.
@@ -1030,8 +1032,8 @@ namespace Quasara
                     
                     else if (String.Compare(word, "ifgas", true) == 0)
                     {
-                        k++;
-                        l_box[k] = '\0';
+                        if_index++;
+                        else_seen[if_index] = '\0';
                         word = nexttoken(text, ref inputpc);
                         if (word == ">" || word == "<")
                         {
@@ -1083,8 +1085,8 @@ namespace Quasara
 
                   else  if (String.Compare(word, "iflaser", true) == 0)
                     {
-                        k++;
-                        l_box[k] = '\0';
+                        if_index++;
+                        else_seen[if_index] = '\0';
                         word = nexttoken(text, ref inputpc);
                         if (word == ">" || word == "<")
                         {
@@ -1137,8 +1139,8 @@ namespace Quasara
 
                     else if (String.Compare(word, "ifextra", true) == 0)
                     {
-                        k++;
-                        l_box[k] = '\0';
+                        if_index++;
+                        else_seen[if_index] = '\0';
                         word = nexttoken(text, ref inputpc);
                         if (word == ">" || word == "<")
                         {
@@ -1189,8 +1191,8 @@ namespace Quasara
                     }
                     else if (String.Compare(word, "if7line", true) == 0)
                     {
-                        k++;
-                        l_box[k] = '\0';
+                        if_index++;
+                        else_seen[if_index] = '\0';
                         word = nexttoken(text, ref inputpc);
                         if (word==".")
                         {
@@ -1258,8 +1260,8 @@ namespace Quasara
                     }
                     else if (String.Compare(word, "if4line", true) == 0)
                     {
-                        k++;
-                        l_box[k] = '\0';
+                        if_index++;
+                        else_seen[if_index] = '\0';
                         word = nexttoken(text, ref inputpc);
                         if (word == ".")
                         {
@@ -1322,8 +1324,8 @@ namespace Quasara
 
                     else if (String.Compare(word, "if4light", true) == 0)
                     {
-                        k++;
-                        l_box[k] = '\0';
+                        if_index++;
+                        else_seen[if_index] = '\0';
                         word = nexttoken(text, ref inputpc);
                         if (word == ".")
                         {
@@ -1385,8 +1387,8 @@ namespace Quasara
 
                     else if (String.Compare(word, "ifclap", true) == 0)
                     {
-                        k++;
-                        l_box[k] = '\0';
+                        if_index++;
+                        else_seen[if_index] = '\0';
                         word = nexttoken(text, ref inputpc);
                         // ifclap takes two 'i' tokens with no dot, then "then". It takes 8 bytes.
                         if (tokentype(word) == 'i')
@@ -1414,8 +1416,8 @@ namespace Quasara
 
                     else if (String.Compare(word, "iffar", true) == 0)
                     {
-                        k++;
-                        l_box[k] = '\0';
+                        if_index++;
+                        else_seen[if_index] = '\0';
                         word = nexttoken(text, ref inputpc);
                         if (word == ".")
                         {
@@ -1477,8 +1479,8 @@ namespace Quasara
 
                     else if (String.Compare(word, "iffire", true) == 0)
                     {
-                        k++;
-                        l_box[k] = '\0';
+                        if_index++;
+                        else_seen[if_index] = '\0';
                         word = nexttoken(text, ref inputpc);
                         if (word == ".")
                         {
@@ -1540,8 +1542,8 @@ namespace Quasara
 
                     else if (String.Compare(word, "ifinput", true) == 0)
                     {
-                        k++;
-                        l_box[k] = '\0';
+                        if_index++;
+                        else_seen[if_index] = '\0';
                         word = nexttoken(text, ref inputpc);
                         if (word == ".")
                         {
@@ -1575,8 +1577,8 @@ namespace Quasara
 
                     else if (String.Compare(word, "ifsensor", true) == 0)
                     {
-                        k++;
-                        l_box[k] = '\0';
+                        if_index++;
+                        else_seen[if_index] = '\0';
                         word = nexttoken(text, ref inputpc);
                         if (word == ".")
                         {
@@ -1608,8 +1610,8 @@ namespace Quasara
 
                     else if (String.Compare(word, "ifmagnet", true) == 0)
                     {
-                        k++;
-                        l_box[k] = '\0';
+                        if_index++;
+                        else_seen[if_index] = '\0';
                         word = nexttoken(text, ref inputpc);
                         if (word == ".")
                         {
@@ -2026,9 +2028,9 @@ namespace Quasara
             {
                 // Both depths must be exactly zero. A leftover open block (positive) or an extra
                 // closer (negative) both fail.
-                if (k == 0 && j == 0) { return true; }
-                if (k != 0) word = "if-else-endif";
-                if (j != 0) word = "for-next";
+                if (if_index == 0 && for_index == 0) { return true; }
+                if (if_index != 0) word = "if-else-endif";
+                if (for_index != 0) word = "for-next";
                 // The text is built from word, for example "miss match for-next s". The first
                 // argument is the literal "stack" rather than a token.
                 errormessage("stack", word, "miss match " + word + " s", 0);

@@ -5,36 +5,36 @@ namespace Quasara
 {
     internal partial class BralevanCompilerCore : frmEditor
     {
-        private bool seccendview(string text)
+        private bool secondview(string text)
         {
             int r, port, sign1, sign2, dat1, dat2, dat3, reg1, reg2, reg3, reg4, reg256, di, dad;
-            int jj, i, jp, jl, timer, minute, second, for_index, i_indexb, dir1, dir2;
+            int jj, i, if_index, else_index, timer, minute, second, for_index, do_index, dir1, dir2;
             int first_number, second_number, third_number, leg_port, leg_port2, leg_port3, for_leg_if, for_leg_for;
             string labeltab;
-            char[] jp_l = new char[1000];
-            char kwlib;
-            int[] j_back = new int[200];
-            int[] jl_back = new int[200];
+            char[] else_seen = new char[1000];
+            char ch;
+            int[] if_back = new int[200];
+            int[] else_back = new int[200];
             int[] for_back = new int[200];
-            int[] i_backs = new int[200];
-            int[] i_backb = new int[200];
+            int[] for_register = new int[200];
+            int[] do_back = new int[200];
 
             string token = "";
             error = 0;
             pc = 0;
             inputpc = 0;
-            jp = 0;
-            i_indexb = 0;
+            if_index = 0;
+            do_index = 0;
             for_index = 0;
-            jl = 0;
+            else_index = 0;
             endlinecount = 0;
 
             while ((token = nexttoken(text, ref inputpc)) != "end")
             {
-                #region n sharp
+                #region commands
 
-                kwlib = tokentype(token);
-                if (kwlib == 'c')
+                ch = tokentype(token);
+                if (ch == 'c')
                 {
                     #region  motor
 
@@ -423,19 +423,19 @@ namespace Quasara
                         token = nexttoken(text, ref inputpc);
                         if (tokentype(token) == 'e')
                         {
-                            if (jp_l[jp - 1] == 0)
+                            if (else_seen[if_index - 1] == 0)
                             {
-                                jl_back[jl] = pc;
+                                else_back[else_index] = pc;
                                 program[pc] = 195;
                                 program[pc + 1] = 195;
                                 program[pc + 2] = 0;
                                 program[pc + 3] = 0;
                                 pc = pc + 4;
-                                program[j_back[jp - 1] + 4] = (byte)(pc % 256);
-                                program[j_back[jp - 1] + 4 + 1] = (byte)(pc / 256);
+                                program[if_back[if_index - 1] + 4] = (byte)(pc % 256);
+                                program[if_back[if_index - 1] + 4 + 1] = (byte)(pc / 256);
                                 endlinecount++;
-                                jp_l[jp - 1] = (char)1;
-                                jl++;
+                                else_seen[if_index - 1] = (char)1;
+                                else_index++;
                             }
                             else
                             {
@@ -457,8 +457,8 @@ namespace Quasara
                         token = nexttoken(text, ref inputpc);
                         if (tokentype(token) == 'e')
                         {
-                            i_backb[i_indexb] = pc;
-                            i_indexb++;
+                            do_back[do_index] = pc;
+                            do_index++;
                             endlinecount++;
                         }
                         else
@@ -493,8 +493,8 @@ namespace Quasara
                                             token = nexttoken(text, ref inputpc);
                                             if (tokentype(token) == 'e')
                                             {
-                                                i_indexb--;
-                                                if (i_indexb >= 0)
+                                                do_index--;
+                                                if (do_index >= 0)
                                                 {
                                                     endlinecount++;
                                                     if (reg1 > 255)
@@ -511,8 +511,8 @@ namespace Quasara
                                                         program[pc + 1] = 238;
                                                         program[pc + 2] = (byte)port;
                                                         program[pc + 3] = 255;
-                                                        program[pc + 4] = (byte)(i_backb[i_indexb] % 256);
-                                                        program[pc + 5] = (byte)(i_backb[i_indexb] / 256);
+                                                        program[pc + 4] = (byte)(do_back[do_index] % 256);
+                                                        program[pc + 5] = (byte)(do_back[do_index] / 256);
                                                         program[pc + 6] = (byte)reg1;
                                                         program[pc + 7] = 0;
                                                         pc = pc + 8;
@@ -544,20 +544,20 @@ namespace Quasara
                                     token = nexttoken(text, ref inputpc);
                                     if (tokentype(token) == 'e')
                                     {
-                                        i_indexb--;
+                                        do_index--;
                                         if (port != getint("dport0") && port != getint("dport1") && port != getint("dport2"))
                                         {
                                             errormessage(token, "ifport", "this port should be in.", 3);
                                         }
-                                        else if (i_indexb >= 0)
+                                        else if (do_index >= 0)
                                         {
                                             endlinecount++;
                                             program[pc] = 193;
                                             program[pc + 1] = 238;
                                             program[pc + 2] = (byte)port;
                                             program[pc + 3] = 0;
-                                            program[pc + 4] = (byte)(i_backb[i_indexb] % 256);
-                                            program[pc + 5] = (byte)(i_backb[i_indexb] / 256);
+                                            program[pc + 4] = (byte)(do_back[do_index] % 256);
+                                            program[pc + 5] = (byte)(do_back[do_index] / 256);
                                             program[pc + 6] = (byte)(dat1 % 256);
                                             program[pc + 7] = (byte)(dat1 / 256);
                                             pc = pc + 8;
@@ -601,8 +601,8 @@ namespace Quasara
                                             token = nexttoken(text, ref inputpc);
                                             if (tokentype(token) == 'e')
                                             {
-                                                i_indexb--;
-                                                if (i_indexb >= 0)
+                                                do_index--;
+                                                if (do_index >= 0)
                                                 {
                                                     endlinecount++;
                                                     if (r > 20)
@@ -615,8 +615,8 @@ namespace Quasara
                                                         program[pc + 1] = 255;
                                                         program[pc + 2] = (byte)r;
                                                         program[pc + 3] = 0;
-                                                        program[pc + 4] = (byte)(i_backb[i_indexb] % 256);
-                                                        program[pc + 5] = (byte)(i_backb[i_indexb] / 256);
+                                                        program[pc + 4] = (byte)(do_back[do_index] % 256);
+                                                        program[pc + 5] = (byte)(do_back[do_index] / 256);
                                                         program[pc + 6] = (byte)(dat1 % 256);
                                                         program[pc + 7] = (byte)(dat1 / 256);
                                                         pc = pc + 8;
@@ -644,8 +644,8 @@ namespace Quasara
                                                     token = nexttoken(text, ref inputpc);
                                                     if (tokentype(token) == 'e')
                                                     {
-                                                        i_indexb--;
-                                                        if (i_indexb >= 0)
+                                                        do_index--;
+                                                        if (do_index >= 0)
                                                         {
                                                             endlinecount++;
                                                             if (r > 255)
@@ -662,8 +662,8 @@ namespace Quasara
                                                                 program[pc + 1] = 255;
                                                                 program[pc + 2] = (byte)r;
                                                                 program[pc + 3] = 255;
-                                                                program[pc + 4] = (byte)(i_backb[i_indexb] % 256);
-                                                                program[pc + 5] = (byte)(i_backb[i_indexb] / 256);
+                                                                program[pc + 4] = (byte)(do_back[do_index] % 256);
+                                                                program[pc + 5] = (byte)(do_back[do_index] / 256);
                                                                 program[pc + 6] = (byte)port;
                                                                 program[pc + 7] = 0;
                                                                 pc = pc + 8;
@@ -717,9 +717,9 @@ namespace Quasara
 
                     else if (String.Compare(token, "ifinput", true) == 0)//ifinput
                     {
-                        jp_l[jp] = (char)0;
-                        j_back[jp] = pc;
-                        jp++;
+                        else_seen[if_index] = (char)0;
+                        if_back[if_index] = pc;
+                        if_index++;
                         token = nexttoken(text, ref inputpc);
                         if (token == ".")
                         {
@@ -822,9 +822,9 @@ namespace Quasara
 
                     else if (String.Compare(token, "ifsensor", true) == 0)
                     {
-                        jp_l[jp] = (char)0;
-                        j_back[jp] = pc;
-                        jp++;
+                        else_seen[if_index] = (char)0;
+                        if_back[if_index] = pc;
+                        if_index++;
                         token = nexttoken(text, ref inputpc);
                         if (token == ".")
                         {
@@ -920,9 +920,9 @@ namespace Quasara
 
                     else if (String.Compare(token, "ifmagnet", true) == 0)
                     {
-                        jp_l[jp] = (char)0;
-                        j_back[jp] = pc;
-                        jp++;
+                        else_seen[if_index] = (char)0;
+                        if_back[if_index] = pc;
+                        if_index++;
                         token = nexttoken(text, ref inputpc);
                         if (token == ".")
                         {
@@ -1235,7 +1235,7 @@ namespace Quasara
                                                     program[pc + 6] = 0;
                                                     program[pc + 7] = 0;
                                                     for_back[for_index] = pc;
-                                                    i_backs[for_index] = r;
+                                                    for_register[for_index] = r;
                                                     for_index++;
                                                     pc = pc + 8;
                                                 }
@@ -1273,7 +1273,7 @@ namespace Quasara
                                                         program[pc + 6] = 0;
                                                         program[pc + 7] = 0;
                                                         for_back[for_index] = pc;
-                                                        i_backs[for_index] = r;
+                                                        for_register[for_index] = r;
                                                         for_index++;
                                                         pc = pc + 8;
                                                     }
@@ -1336,7 +1336,7 @@ namespace Quasara
                                 endlinecount++;
                                 program[pc] = 200;
                                 program[pc + 1] = 200;
-                                program[pc + 2] = (byte)i_backs[for_index];
+                                program[pc + 2] = (byte)for_register[for_index];
                                 program[pc + 3] = 0;
                                 program[pc + 4] = 195;
                                 program[pc + 5] = 195;
@@ -1634,23 +1634,23 @@ namespace Quasara
                         token = nexttoken(text, ref inputpc);
                         if (tokentype(token) == 'e')
                         {
-                            jp--;
-                            if (jp < 0)
+                            if_index--;
+                            if (if_index < 0)
                             {
                                 errormessage(token, "endif", "miss match endif", 0);
                             }
                             else
                             {
-                                if (jp_l[jp] == 0)
+                                if (else_seen[if_index] == 0)
                                 {
-                                    program[j_back[jp] + 4] = (byte)(pc % 256);
-                                    program[j_back[jp] + 4 + 1] = (byte)(pc / 256);
+                                    program[if_back[if_index] + 4] = (byte)(pc % 256);
+                                    program[if_back[if_index] + 4 + 1] = (byte)(pc / 256);
                                 }
                                 else
                                 {
-                                    jl--;
-                                    program[jl_back[jl] + 2] = (byte)(pc % 256);
-                                    program[jl_back[jl] + 3] = (byte)(pc / 256);
+                                    else_index--;
+                                    program[else_back[else_index] + 2] = (byte)(pc % 256);
+                                    program[else_back[else_index] + 3] = (byte)(pc / 256);
                                 }
                                 endlinecount++;
                             }
@@ -1834,9 +1834,9 @@ namespace Quasara
 
                     else if (String.Compare(token, "if", true) == 0)
                     {
-                        jp_l[jp] = (char)0;
-                        j_back[jp] = pc;
-                        jp++;
+                        else_seen[if_index] = (char)0;
+                        if_back[if_index] = pc;
+                        if_index++;
                         token = nexttoken(text, ref inputpc);
                         if (tokentype(token) == 'r')
                         {
@@ -1978,9 +1978,9 @@ namespace Quasara
 
                     else if (String.Compare(token, "iftouch", true) == 0)
                     {
-                        jp_l[jp] = (char)0;
-                        j_back[jp] = pc;
-                        jp++;
+                        else_seen[if_index] = (char)0;
+                        if_back[if_index] = pc;
+                        if_index++;
                         token = nexttoken(text, ref inputpc);
                         if (token == ".")
                         {
@@ -2066,9 +2066,9 @@ namespace Quasara
                                         labeltab = "servo1";
                                         tab[tab_index].s = labeltab;
                                         tab[tab_index++].addres = pc;
-                                        jp_l[jp] = (char)0;
-                                        j_back[jp] = pc;
-                                        jp++;
+                                        else_seen[if_index] = (char)0;
+                                        if_back[if_index] = pc;
+                                        if_index++;
                                         program[pc] = 182;
                                         program[pc + 1] = 0;
                                         program[pc + 2] = (byte)leg_port;
@@ -2097,15 +2097,15 @@ namespace Quasara
                                             }
                                         }
                                         pc += 4;
-                                        jp--;
-                                        if (jp_l[jp] == 0)
+                                        if_index--;
+                                        if (else_seen[if_index] == 0)
                                         {
-                                            program[j_back[jp] + 4] = (byte)(pc % 256);
-                                            program[j_back[jp] + 4 + 1] = (byte)(pc / 256);
+                                            program[if_back[if_index] + 4] = (byte)(pc % 256);
+                                            program[if_back[if_index] + 4 + 1] = (byte)(pc / 256);
                                         }
-                                        jp_l[jp] = (char)0;
-                                        j_back[jp] = pc;
-                                        jp++;
+                                        else_seen[if_index] = (char)0;
+                                        if_back[if_index] = pc;
+                                        if_index++;
                                         program[pc] = 182;
                                         program[pc + 1] = 1;
                                         program[pc + 2] = (byte)leg_port;
@@ -2134,11 +2134,11 @@ namespace Quasara
                                             }
                                         }
                                         pc += 4;
-                                        jp--;
-                                        if (jp_l[jp] == 0)
+                                        if_index--;
+                                        if (else_seen[if_index] == 0)
                                         {
-                                            program[j_back[jp] + 4] = (byte)(pc % 256);
-                                            program[j_back[jp] + 4 + 1] = (byte)(pc / 256);
+                                            program[if_back[if_index] + 4] = (byte)(pc % 256);
+                                            program[if_back[if_index] + 4 + 1] = (byte)(pc / 256);
                                         }
 
                                         program[pc] = 180;
@@ -2150,9 +2150,9 @@ namespace Quasara
                                         labeltab = "servo2";
                                         tab[tab_index].s = labeltab;
                                         tab[tab_index++].addres = pc;
-                                        jp_l[jp] = (char)0;
-                                        j_back[jp] = pc;
-                                        jp++;
+                                        else_seen[if_index] = (char)0;
+                                        if_back[if_index] = pc;
+                                        if_index++;
                                         program[pc] = 182;
                                         program[pc + 1] = 0;
                                         program[pc + 2] = (byte)leg_port2;
@@ -2181,15 +2181,15 @@ namespace Quasara
                                             }
                                         }
                                         pc += 4;
-                                        jp--;
-                                        if (jp_l[jp] == 0)
+                                        if_index--;
+                                        if (else_seen[if_index] == 0)
                                         {
-                                            program[j_back[jp] + 4] = (byte)(pc % 256);
-                                            program[j_back[jp] + 4 + 1] = (byte)(pc / 256);
+                                            program[if_back[if_index] + 4] = (byte)(pc % 256);
+                                            program[if_back[if_index] + 4 + 1] = (byte)(pc / 256);
                                         }
-                                        jp_l[jp] = (char)0;
-                                        j_back[jp] = pc;
-                                        jp++;
+                                        else_seen[if_index] = (char)0;
+                                        if_back[if_index] = pc;
+                                        if_index++;
                                         program[pc] = 182;
                                         program[pc + 1] = 1;
                                         program[pc + 2] = (byte)leg_port2;
@@ -2218,11 +2218,11 @@ namespace Quasara
                                             }
                                         }
                                         pc += 4;
-                                        jp--;
-                                        if (jp_l[jp] == 0)
+                                        if_index--;
+                                        if (else_seen[if_index] == 0)
                                         {
-                                            program[j_back[jp] + 4] = (byte)(pc % 256);
-                                            program[j_back[jp] + 4 + 1] = (byte)(pc / 256);
+                                            program[if_back[if_index] + 4] = (byte)(pc % 256);
+                                            program[if_back[if_index] + 4 + 1] = (byte)(pc / 256);
                                         }
 
                                         program[pc] = 180;
@@ -2234,9 +2234,9 @@ namespace Quasara
                                         labeltab = "servo3";
                                         tab[tab_index].s = labeltab;
                                         tab[tab_index++].addres = pc;
-                                        jp_l[jp] = (char)0;
-                                        j_back[jp] = pc;
-                                        jp++;
+                                        else_seen[if_index] = (char)0;
+                                        if_back[if_index] = pc;
+                                        if_index++;
                                         program[pc] = 182;
                                         program[pc + 1] = 0;
                                         program[pc + 2] = (byte)leg_port3;
@@ -2265,15 +2265,15 @@ namespace Quasara
                                             }
                                         }
                                         pc += 4;
-                                        jp--;
-                                        if (jp_l[jp] == 0)
+                                        if_index--;
+                                        if (else_seen[if_index] == 0)
                                         {
-                                            program[j_back[jp] + 4] = (byte)(pc % 256);
-                                            program[j_back[jp] + 4 + 1] = (byte)(pc / 256);
+                                            program[if_back[if_index] + 4] = (byte)(pc % 256);
+                                            program[if_back[if_index] + 4 + 1] = (byte)(pc / 256);
                                         }
-                                        jp_l[jp] = (char)0;
-                                        j_back[jp] = pc;
-                                        jp++;
+                                        else_seen[if_index] = (char)0;
+                                        if_back[if_index] = pc;
+                                        if_index++;
                                         program[pc] = 182;
                                         program[pc + 1] = 1;
                                         program[pc + 2] = (byte)leg_port3;
@@ -2302,11 +2302,11 @@ namespace Quasara
                                             }
                                         }
                                         pc += 4;
-                                        jp--;
-                                        if (jp_l[jp] == 0)
+                                        if_index--;
+                                        if (else_seen[if_index] == 0)
                                         {
-                                            program[j_back[jp] + 4] = (byte)(pc % 256);
-                                            program[j_back[jp] + 4 + 1] = (byte)(pc / 256);
+                                            program[if_back[if_index] + 4] = (byte)(pc % 256);
+                                            program[if_back[if_index] + 4 + 1] = (byte)(pc / 256);
                                         }
 
                                         program[pc] = 180;
@@ -2425,9 +2425,9 @@ namespace Quasara
                                                                 }
                                                                 tab[tab_index].s = labeltab;
                                                                 tab[tab_index++].addres = pc;
-                                                                jp_l[jp] = (char)0;
-                                                                j_back[jp] = pc;
-                                                                jp++;
+                                                                else_seen[if_index] = (char)0;
+                                                                if_back[if_index] = pc;
+                                                                if_index++;
                                                                 program[pc] = 182;
                                                                 program[pc + 1] = 0;
                                                                 program[pc + 2] = (byte)reg1;
@@ -2481,15 +2481,15 @@ namespace Quasara
                                                                     }
                                                                 }
                                                                 pc += 4;
-                                                                jp--;
-                                                                if (jp_l[jp] == 0)
+                                                                if_index--;
+                                                                if (else_seen[if_index] == 0)
                                                                 {
-                                                                    program[j_back[jp] + 4] = (byte)(pc % 256);
-                                                                    program[j_back[jp] + 4 + 1] = (byte)(pc / 256);
+                                                                    program[if_back[if_index] + 4] = (byte)(pc % 256);
+                                                                    program[if_back[if_index] + 4 + 1] = (byte)(pc / 256);
                                                                 }
-                                                                jp_l[jp] = (char)0;
-                                                                j_back[jp] = pc;
-                                                                jp++;
+                                                                else_seen[if_index] = (char)0;
+                                                                if_back[if_index] = pc;
+                                                                if_index++;
                                                                 program[pc] = 182;
                                                                 program[pc + 1] = 1;
                                                                 program[pc + 2] = (byte)reg1;
@@ -2544,11 +2544,11 @@ namespace Quasara
                                                                     }
                                                                 }
                                                                 pc += 4;
-                                                                jp--;
-                                                                if (jp_l[jp] == 0)
+                                                                if_index--;
+                                                                if (else_seen[if_index] == 0)
                                                                 {
-                                                                    program[j_back[jp] + 4] = (byte)(pc % 256);
-                                                                    program[j_back[jp] + 4 + 1] = (byte)(pc / 256);
+                                                                    program[if_back[if_index] + 4] = (byte)(pc % 256);
+                                                                    program[if_back[if_index] + 4 + 1] = (byte)(pc / 256);
                                                                 }
                                                                 if (r == 1 || r == 2)
                                                                 {
@@ -2606,9 +2606,9 @@ namespace Quasara
                                                                     }
                                                                     tab[tab_index].s = labeltab;
                                                                     tab[tab_index++].addres = pc;
-                                                                    jp_l[jp] = (char)0;
-                                                                    j_back[jp] = pc;
-                                                                    jp++;
+                                                                    else_seen[if_index] = (char)0;
+                                                                    if_back[if_index] = pc;
+                                                                    if_index++;
                                                                     program[pc] = 182;
                                                                     program[pc + 1] = 0;
                                                                     program[pc + 2] = (byte)reg1;
@@ -2655,15 +2655,15 @@ namespace Quasara
                                                                         }
                                                                     }
                                                                     pc += 4;
-                                                                    jp--;
-                                                                    if (jp_l[jp] == 0)
+                                                                    if_index--;
+                                                                    if (else_seen[if_index] == 0)
                                                                     {
-                                                                        program[j_back[jp] + 4] = (byte)(pc % 256);
-                                                                        program[j_back[jp] + 4 + 1] = (byte)(pc / 256);
+                                                                        program[if_back[if_index] + 4] = (byte)(pc % 256);
+                                                                        program[if_back[if_index] + 4 + 1] = (byte)(pc / 256);
                                                                     }
-                                                                    jp_l[jp] = (char)0;
-                                                                    j_back[jp] = pc;
-                                                                    jp++;
+                                                                    else_seen[if_index] = (char)0;
+                                                                    if_back[if_index] = pc;
+                                                                    if_index++;
                                                                     program[pc] = 182;
                                                                     program[pc + 1] = 1;
                                                                     program[pc + 2] = (byte)reg1;
@@ -2699,11 +2699,11 @@ namespace Quasara
                                                                         }
                                                                     }
                                                                     pc += 4;
-                                                                    jp--;
-                                                                    if (jp_l[jp] == 0)
+                                                                    if_index--;
+                                                                    if (else_seen[if_index] == 0)
                                                                     {
-                                                                        program[j_back[jp] + 4] = (byte)(pc % 256);
-                                                                        program[j_back[jp] + 4 + 1] = (byte)(pc / 256);
+                                                                        program[if_back[if_index] + 4] = (byte)(pc % 256);
+                                                                        program[if_back[if_index] + 4 + 1] = (byte)(pc / 256);
                                                                     }
 
                                                                     program[pc] = 180;
@@ -2800,9 +2800,9 @@ namespace Quasara
                                                                 }
                                                                 tab[tab_index].s = labeltab;
                                                                 tab[tab_index++].addres = pc;
-                                                                jp_l[jp] = (char)0;
-                                                                j_back[jp] = pc;
-                                                                jp++;
+                                                                else_seen[if_index] = (char)0;
+                                                                if_back[if_index] = pc;
+                                                                if_index++;
                                                                 program[pc] = 182;
                                                                 program[pc + 1] = 0;
                                                                 program[pc + 2] = (byte)reg1;
@@ -2839,15 +2839,15 @@ namespace Quasara
                                                                     }
                                                                 }
                                                                 pc += 4;
-                                                                jp--;
-                                                                if (jp_l[jp] == 0)
+                                                                if_index--;
+                                                                if (else_seen[if_index] == 0)
                                                                 {
-                                                                    program[j_back[jp] + 4] = (byte)(pc % 256);
-                                                                    program[j_back[jp] + 4 + 1] = (byte)(pc / 256);
+                                                                    program[if_back[if_index] + 4] = (byte)(pc % 256);
+                                                                    program[if_back[if_index] + 4 + 1] = (byte)(pc / 256);
                                                                 }
-                                                                jp_l[jp] = (char)0;
-                                                                j_back[jp] = pc;
-                                                                jp++;
+                                                                else_seen[if_index] = (char)0;
+                                                                if_back[if_index] = pc;
+                                                                if_index++;
                                                                 program[pc] = 182;
                                                                 program[pc + 1] = 1;
                                                                 program[pc + 2] = (byte)reg1;
@@ -2884,11 +2884,11 @@ namespace Quasara
                                                                     }
                                                                 }
                                                                 pc += 4;
-                                                                jp--;
-                                                                if (jp_l[jp] == 0)
+                                                                if_index--;
+                                                                if (else_seen[if_index] == 0)
                                                                 {
-                                                                    program[j_back[jp] + 4] = (byte)(pc % 256);
-                                                                    program[j_back[jp] + 4 + 1] = (byte)(pc / 256);
+                                                                    program[if_back[if_index] + 4] = (byte)(pc % 256);
+                                                                    program[if_back[if_index] + 4 + 1] = (byte)(pc / 256);
                                                                 }
 
                                                                 program[pc] = 180;
@@ -2968,9 +2968,9 @@ namespace Quasara
                                                                         }
                                                                         tab[tab_index].s = labeltab;
                                                                         tab[tab_index++].addres = pc;
-                                                                        jp_l[jp] = (char)0;
-                                                                        j_back[jp] = pc;
-                                                                        jp++;
+                                                                        else_seen[if_index] = (char)0;
+                                                                        if_back[if_index] = pc;
+                                                                        if_index++;
                                                                         program[pc] = 182;
                                                                         program[pc + 1] = 0;
                                                                         program[pc + 2] = (byte)reg1;
@@ -3007,15 +3007,15 @@ namespace Quasara
                                                                             }
                                                                         }
                                                                         pc += 4;
-                                                                        jp--;
-                                                                        if (jp_l[jp] == 0)
+                                                                        if_index--;
+                                                                        if (else_seen[if_index] == 0)
                                                                         {
-                                                                            program[j_back[jp] + 4] = (byte)(pc % 256);
-                                                                            program[j_back[jp] + 4 + 1] = (byte)(pc / 256);
+                                                                            program[if_back[if_index] + 4] = (byte)(pc % 256);
+                                                                            program[if_back[if_index] + 4 + 1] = (byte)(pc / 256);
                                                                         }
-                                                                        jp_l[jp] = (char)0;
-                                                                        j_back[jp] = pc;
-                                                                        jp++;
+                                                                        else_seen[if_index] = (char)0;
+                                                                        if_back[if_index] = pc;
+                                                                        if_index++;
                                                                         program[pc] = 182;
                                                                         program[pc + 1] = 1;
                                                                         program[pc + 2] = (byte)reg1;
@@ -3052,11 +3052,11 @@ namespace Quasara
                                                                             }
                                                                         }
                                                                         pc += 4;
-                                                                        jp--;
-                                                                        if (jp_l[jp] == 0)
+                                                                        if_index--;
+                                                                        if (else_seen[if_index] == 0)
                                                                         {
-                                                                            program[j_back[jp] + 4] = (byte)(pc % 256);
-                                                                            program[j_back[jp] + 4 + 1] = (byte)(pc / 256);
+                                                                            program[if_back[if_index] + 4] = (byte)(pc % 256);
+                                                                            program[if_back[if_index] + 4 + 1] = (byte)(pc / 256);
                                                                         }
 
                                                                         program[pc] = 180;
@@ -3128,9 +3128,9 @@ namespace Quasara
 
                     else if (String.Compare(token, "iftemp", true) == 0)
                     {
-                        jp_l[jp] = (char)0;
-                        j_back[jp] = pc;
-                        jp++;
+                        else_seen[if_index] = (char)0;
+                        if_back[if_index] = pc;
+                        if_index++;
                         token = nexttoken(text, ref inputpc);
                         if (token == ">" || token == "<")
                         {
@@ -3251,9 +3251,9 @@ namespace Quasara
 
                     else if (String.Compare(token, "ifgas", true) == 0)
                     {
-                        jp_l[jp] = (char)0;
-                        j_back[jp] = pc;
-                        jp++;
+                        else_seen[if_index] = (char)0;
+                        if_back[if_index] = pc;
+                        if_index++;
                         token = nexttoken(text, ref inputpc);
                         if (token == ">" || token == "<")
                         {
@@ -3372,9 +3372,9 @@ namespace Quasara
 
                     else if (String.Compare(token, "iflaser", true) == 0)
                     {
-                        jp_l[jp] = (char)0;
-                        j_back[jp] = pc;
-                        jp++;
+                        else_seen[if_index] = (char)0;
+                        if_back[if_index] = pc;
+                        if_index++;
                         token = nexttoken(text, ref inputpc);
                         if (token == ">" || token == "<")
                         {
@@ -3493,9 +3493,9 @@ namespace Quasara
 
                     else if (String.Compare(token, "ifextra", true) == 0)
                     {
-                        jp_l[jp] = (char)0;
-                        j_back[jp] = pc;
-                        jp++;
+                        else_seen[if_index] = (char)0;
+                        if_back[if_index] = pc;
+                        if_index++;
                         token = nexttoken(text, ref inputpc);
                         if (token == ">" || token == "<")
                         {
@@ -3614,9 +3614,9 @@ namespace Quasara
 
                     else if (String.Compare(token, "if7line", true) == 0)
                     {
-                        jp_l[jp] = (char)0;
-                        j_back[jp] = pc;
-                        jp++;
+                        else_seen[if_index] = (char)0;
+                        if_back[if_index] = pc;
+                        if_index++;
                         token = nexttoken(text, ref inputpc);
                         if (token == ".")
                         {
@@ -3782,9 +3782,9 @@ namespace Quasara
 
                     else if (String.Compare(token, "if4line", true) == 0)
                     {
-                        jp_l[jp] = (char)0;
-                        j_back[jp] = pc;
-                        jp++;
+                        else_seen[if_index] = (char)0;
+                        if_back[if_index] = pc;
+                        if_index++;
                         token = nexttoken(text, ref inputpc);
                         if (token == ".")
                         {
@@ -3942,9 +3942,9 @@ namespace Quasara
 
                     else if (String.Compare(token, "iflight", true) == 0)
                     {
-                        jp_l[jp] = (char)0;
-                        j_back[jp] = pc;
-                        jp++;
+                        else_seen[if_index] = (char)0;
+                        if_back[if_index] = pc;
+                        if_index++;
                         token = nexttoken(text, ref inputpc);
                         if (token == ".")
                         {
@@ -4085,9 +4085,9 @@ namespace Quasara
 
                     else if (String.Compare(token, "if4light", true) == 0)
                     {
-                        jp_l[jp] = (char)0;
-                        j_back[jp] = pc;
-                        jp++;
+                        else_seen[if_index] = (char)0;
+                        if_back[if_index] = pc;
+                        if_index++;
                         token = nexttoken(text, ref inputpc);
                         if (token == ".")
                         {
@@ -4238,9 +4238,9 @@ namespace Quasara
 
                     else if (String.Compare(token, "ifclap", true) == 0)
                     {
-                        jp_l[jp] = (char)0;
-                        j_back[jp] = pc;
-                        jp++;
+                        else_seen[if_index] = (char)0;
+                        if_back[if_index] = pc;
+                        if_index++;
                         token = nexttoken(text, ref inputpc);
                         if (tokentype(token) == 'i')
                         {
@@ -4310,9 +4310,9 @@ namespace Quasara
 
                     else if (String.Compare(token, "iffar", true) == 0)
                     {
-                        jp_l[jp] = (char)0;
-                        j_back[jp] = pc;
-                        jp++;
+                        else_seen[if_index] = (char)0;
+                        if_back[if_index] = pc;
+                        if_index++;
                         token = nexttoken(text, ref inputpc);
                         if (token == ".")
                         {
@@ -4470,9 +4470,9 @@ namespace Quasara
 
                     else if (String.Compare(token, "iffire", true) == 0)
                     {
-                        jp_l[jp] = (char)0;
-                        j_back[jp] = pc;
-                        jp++;
+                        else_seen[if_index] = (char)0;
+                        if_back[if_index] = pc;
+                        if_index++;
                         token = nexttoken(text, ref inputpc);
                         if (token == ".")
                         {
@@ -4630,7 +4630,7 @@ namespace Quasara
 
                 #region reg
 
-                else if (kwlib == 'r')
+                else if (ch == 'r')
                 {
                     #region reg.
 
@@ -5546,7 +5546,7 @@ namespace Quasara
 
                 #region label
 
-                else if (kwlib == 'u')
+                else if (ch == 'u')
                 {
                     token = nexttoken(text, ref inputpc);
                     if (token == ":")
@@ -5572,13 +5572,13 @@ namespace Quasara
 
             if (error == 0)
             {
-                if (jp == 0 && for_index == 0)
+                if (if_index == 0 && for_index == 0)
                 {
                     return true;
                 }
                 else
                 {
-                    if (jp != 0)
+                    if (if_index != 0)
                     {
                         token = "if-else-endif";
                     }

@@ -113,7 +113,7 @@ namespace Quasara
             // Program counter reached by the first pass, kept for comparison with the second.
             this.testpc=this.pc;
 
-			if(this.seccendview(text))
+			if(this.secondview(text))
 		    {
                this.testpc1=this.pc;
                // Both passes must finish at the same program counter; if they differ, the compile
