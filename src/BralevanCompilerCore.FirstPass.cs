@@ -16,7 +16,7 @@ namespace Quasara
         /// </summary>
         private bool firstview(String text)
         {
-           int if_index, for_index, l;
+           int if_index, for_index;
             // One slot per if-depth: '\0' means no else seen yet at that depth, and '\x1' means
             // one was. A new char array is all '\0', so depth 0 starts clear.
             char[] else_seen= new char[1000];
@@ -30,13 +30,12 @@ namespace Quasara
             inputpc = 0;
             if_index = 0;
             for_index = 0;
-            l = 0;
             endlinecount = 0;
             // tab is refilled from slot 0 on each pass. Entries beyond the new count keep whatever
             // an earlier pass wrote.
             tab_index = 0;
             char ch;
-            string word = null, s1 = null, s2 = null, s3 = null, s4 = null;
+            string word = null, label = null;
             // The "end" token stops the scan and adds no bytes.
             while ((word = nexttoken(text, ref inputpc)) != "end")
             {
@@ -198,10 +197,9 @@ namespace Quasara
                                     if (tokentype(word) == 'e')
                                     {
                                         endlinecount++;
-                                        s1 = "servo";
                                         // leg stores a "servo" entry in tab at the address where
                                         // its code starts, before the 108 bytes below are added.
-                                        tab[tab_index].s = s1; tab[tab_index++].addres = pc; 
+                                        tab[tab_index].s = "servo"; tab[tab_index++].addres = pc; 
                                         // leg takes three phases: set, return and rest. Each phase
                                         // is a set group (8 + 4 + 4), a wait group (8 + 4 + 4) and
                                         // a 4-byte delay, so 36 bytes per phase and 108 bytes in
@@ -295,7 +293,6 @@ namespace Quasara
                         // error is reported and the depth mark is left unchanged.
                         if (tokentype(word) == 'e')
                         {
-                            l++;
                             // else_seen[if_index] records whether the current if-depth has already
                             // had an else. A second else at the same depth is reported. Outside any
                             // if, if_index is 0 and the else is reported, as the second pass has no
@@ -365,12 +362,11 @@ namespace Quasara
                                                 if (tokentype(word) == 'e')
                                                 {
                                                     endlinecount++;
-                                                    s3 = "servo";
                                                     // The entry address is taken before any bytes are
                                                     // added, so it marks the start of this statement.
                                                     // The statement takes 8 + 4 + 4 + 8 + 4 + 4 + 4 = 36
                                                     // bytes.
-                                                    tab[tab_index].s = s3; tab[tab_index++].addres = pc;
+                                                    tab[tab_index].s = "servo"; tab[tab_index++].addres = pc;
                                                     pc += 8;
                                                     pc += 4;
                                                     pc += 4;  // присутствует трансляция
@@ -393,8 +389,7 @@ namespace Quasara
                                                         if (tokentype(word) == 'e')
                                                         {
                                                             endlinecount++;
-                                                            s2 = "servo";
-                                                            tab[tab_index].s = s2; tab[tab_index++].addres = pc;
+                                                            tab[tab_index].s = "servo"; tab[tab_index++].addres = pc;
                                                             pc += 8;
                                                             pc += 8;
                                                             pc += 4; // присутствует транслированиe 
@@ -438,8 +433,7 @@ namespace Quasara
                                                             endlinecount++;
                                                             pc += 8;
                                                             pc += 8;
-                                                            s1 = "servo";
-                                                            tab[tab_index].s = s1; tab[tab_index++].addres = pc;
+                                                            tab[tab_index].s = "servo"; tab[tab_index++].addres = pc;
                                                             pc += 8;
                                                             pc += 4;
                                                             pc += 4;
@@ -467,8 +461,7 @@ namespace Quasara
                                                                     pc += 8;
                                                                     pc += 8;
 
-                                                                    s1 = "servo";
-                                                                    tab[tab_index].s = s1; tab[tab_index++].addres = pc;
+                                                                    tab[tab_index].s = "servo"; tab[tab_index++].addres = pc;
                                                                     pc += 8;
                                                                     pc += 4;
                                                                     pc += 4;
@@ -792,8 +785,6 @@ namespace Quasara
                             // A surplus endif is reported and leaves the depth at 0, so no slot
                             // below else_seen[0] is ever read.
                             if (if_index < 0) { errormessage(word, "endif", "miss match endif", 0); if_index = 0; }
-                            // l follows if_index back to the closed level.
-                            l = if_index;
                             endlinecount++; 
                         }
                         else errormessage(word, "endif", "miss enter",1);
@@ -1989,7 +1980,7 @@ namespace Quasara
                 { // В этом блоке обрабатываются Lable
                     // The label name is kept because word is overwritten by the next two tokens
                     // before the tab entry is written.
-                    s4 = word;
+                    label = word;
                     word = nexttoken(text, ref inputpc);
                     // A label must be written as name, ":", then end of line. The colon may not be
                     // omitted.
@@ -2003,9 +1994,9 @@ namespace Quasara
                             endlinecount++;
                             // A label line adds no bytes, so the address stored here is the
                             // address of the next instruction. For example, after motor (4 bytes)
-                            // and leg (108 bytes), a label gets 112. The name comes from s4
+                            // and leg (108 bytes), a label gets 112. The name comes from label
                             // because word now holds the end-of-line token.
-                            tab[tab_index].s = s4; tab[tab_index++].addres = pc;
+                            tab[tab_index].s = label; tab[tab_index++].addres = pc;
                             // The test runs after the entry is stored and the index advanced.
                             // Storing into slot 299 makes tab_index 300 and raises the error, so
                             // the report comes with the 300th entry. Servo entries share the same

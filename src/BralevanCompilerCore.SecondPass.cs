@@ -434,7 +434,7 @@ namespace Quasara
                                 program[if_back[if_index - 1] + 4] = (byte)(pc % 256);
                                 program[if_back[if_index - 1] + 4 + 1] = (byte)(pc / 256);
                                 endlinecount++;
-                                else_seen[if_index - 1] = (char)1;
+                                else_seen[if_index - 1] = '\x1';
                                 else_index++;
                             }
                             else
@@ -717,7 +717,7 @@ namespace Quasara
 
                     else if (String.Compare(token, "ifinput", true) == 0)//ifinput
                     {
-                        else_seen[if_index] = (char)0;
+                        else_seen[if_index] = '\0';
                         if_back[if_index] = pc;
                         if_index++;
                         token = nexttoken(text, ref inputpc);
@@ -822,7 +822,7 @@ namespace Quasara
 
                     else if (String.Compare(token, "ifsensor", true) == 0)
                     {
-                        else_seen[if_index] = (char)0;
+                        else_seen[if_index] = '\0';
                         if_back[if_index] = pc;
                         if_index++;
                         token = nexttoken(text, ref inputpc);
@@ -920,7 +920,7 @@ namespace Quasara
 
                     else if (String.Compare(token, "ifmagnet", true) == 0)
                     {
-                        else_seen[if_index] = (char)0;
+                        else_seen[if_index] = '\0';
                         if_back[if_index] = pc;
                         if_index++;
                         token = nexttoken(text, ref inputpc);
@@ -1834,7 +1834,7 @@ namespace Quasara
 
                     else if (String.Compare(token, "if", true) == 0)
                     {
-                        else_seen[if_index] = (char)0;
+                        else_seen[if_index] = '\0';
                         if_back[if_index] = pc;
                         if_index++;
                         token = nexttoken(text, ref inputpc);
@@ -1850,7 +1850,7 @@ namespace Quasara
                                     token = nexttoken(text, ref inputpc);
                                     if ((token == "==") || (token == ">") || (token == ">=") || (token == "=>") || (token == "<") || (token == "<=") || (token == "=<") || (token == "!=") || (token == "<>"))
                                     {
-                                        port = (byte)getint(token);
+                                        port = getint(token);
                                         token = nexttoken(text, ref inputpc);
                                         if (tokentype(token) == 'r')
                                         {
@@ -1978,7 +1978,7 @@ namespace Quasara
 
                     else if (String.Compare(token, "iftouch", true) == 0)
                     {
-                        else_seen[if_index] = (char)0;
+                        else_seen[if_index] = '\0';
                         if_back[if_index] = pc;
                         if_index++;
                         token = nexttoken(text, ref inputpc);
@@ -2066,7 +2066,7 @@ namespace Quasara
                                         labeltab = "servo1";
                                         tab[tab_index].s = labeltab;
                                         tab[tab_index++].addres = pc;
-                                        else_seen[if_index] = (char)0;
+                                        else_seen[if_index] = '\0';
                                         if_back[if_index] = pc;
                                         if_index++;
                                         program[pc] = 182;
@@ -2103,7 +2103,7 @@ namespace Quasara
                                             program[if_back[if_index] + 4] = (byte)(pc % 256);
                                             program[if_back[if_index] + 4 + 1] = (byte)(pc / 256);
                                         }
-                                        else_seen[if_index] = (char)0;
+                                        else_seen[if_index] = '\0';
                                         if_back[if_index] = pc;
                                         if_index++;
                                         program[pc] = 182;
@@ -2150,7 +2150,7 @@ namespace Quasara
                                         labeltab = "servo2";
                                         tab[tab_index].s = labeltab;
                                         tab[tab_index++].addres = pc;
-                                        else_seen[if_index] = (char)0;
+                                        else_seen[if_index] = '\0';
                                         if_back[if_index] = pc;
                                         if_index++;
                                         program[pc] = 182;
@@ -2187,7 +2187,7 @@ namespace Quasara
                                             program[if_back[if_index] + 4] = (byte)(pc % 256);
                                             program[if_back[if_index] + 4 + 1] = (byte)(pc / 256);
                                         }
-                                        else_seen[if_index] = (char)0;
+                                        else_seen[if_index] = '\0';
                                         if_back[if_index] = pc;
                                         if_index++;
                                         program[pc] = 182;
@@ -2234,7 +2234,7 @@ namespace Quasara
                                         labeltab = "servo3";
                                         tab[tab_index].s = labeltab;
                                         tab[tab_index++].addres = pc;
-                                        else_seen[if_index] = (char)0;
+                                        else_seen[if_index] = '\0';
                                         if_back[if_index] = pc;
                                         if_index++;
                                         program[pc] = 182;
@@ -2271,7 +2271,7 @@ namespace Quasara
                                             program[if_back[if_index] + 4] = (byte)(pc % 256);
                                             program[if_back[if_index] + 4 + 1] = (byte)(pc / 256);
                                         }
-                                        else_seen[if_index] = (char)0;
+                                        else_seen[if_index] = '\0';
                                         if_back[if_index] = pc;
                                         if_index++;
                                         program[pc] = 182;
@@ -2425,7 +2425,7 @@ namespace Quasara
                                                                 }
                                                                 tab[tab_index].s = labeltab;
                                                                 tab[tab_index++].addres = pc;
-                                                                else_seen[if_index] = (char)0;
+                                                                else_seen[if_index] = '\0';
                                                                 if_back[if_index] = pc;
                                                                 if_index++;
                                                                 program[pc] = 182;
@@ -2487,7 +2487,7 @@ namespace Quasara
                                                                     program[if_back[if_index] + 4] = (byte)(pc % 256);
                                                                     program[if_back[if_index] + 4 + 1] = (byte)(pc / 256);
                                                                 }
-                                                                else_seen[if_index] = (char)0;
+                                                                else_seen[if_index] = '\0';
                                                                 if_back[if_index] = pc;
                                                                 if_index++;
                                                                 program[pc] = 182;
@@ -2606,7 +2606,7 @@ namespace Quasara
                                                                     }
                                                                     tab[tab_index].s = labeltab;
                                                                     tab[tab_index++].addres = pc;
-                                                                    else_seen[if_index] = (char)0;
+                                                                    else_seen[if_index] = '\0';
                                                                     if_back[if_index] = pc;
                                                                     if_index++;
                                                                     program[pc] = 182;
@@ -2661,7 +2661,7 @@ namespace Quasara
                                                                         program[if_back[if_index] + 4] = (byte)(pc % 256);
                                                                         program[if_back[if_index] + 4 + 1] = (byte)(pc / 256);
                                                                     }
-                                                                    else_seen[if_index] = (char)0;
+                                                                    else_seen[if_index] = '\0';
                                                                     if_back[if_index] = pc;
                                                                     if_index++;
                                                                     program[pc] = 182;
@@ -2800,7 +2800,7 @@ namespace Quasara
                                                                 }
                                                                 tab[tab_index].s = labeltab;
                                                                 tab[tab_index++].addres = pc;
-                                                                else_seen[if_index] = (char)0;
+                                                                else_seen[if_index] = '\0';
                                                                 if_back[if_index] = pc;
                                                                 if_index++;
                                                                 program[pc] = 182;
@@ -2845,7 +2845,7 @@ namespace Quasara
                                                                     program[if_back[if_index] + 4] = (byte)(pc % 256);
                                                                     program[if_back[if_index] + 4 + 1] = (byte)(pc / 256);
                                                                 }
-                                                                else_seen[if_index] = (char)0;
+                                                                else_seen[if_index] = '\0';
                                                                 if_back[if_index] = pc;
                                                                 if_index++;
                                                                 program[pc] = 182;
@@ -2968,7 +2968,7 @@ namespace Quasara
                                                                         }
                                                                         tab[tab_index].s = labeltab;
                                                                         tab[tab_index++].addres = pc;
-                                                                        else_seen[if_index] = (char)0;
+                                                                        else_seen[if_index] = '\0';
                                                                         if_back[if_index] = pc;
                                                                         if_index++;
                                                                         program[pc] = 182;
@@ -3013,7 +3013,7 @@ namespace Quasara
                                                                             program[if_back[if_index] + 4] = (byte)(pc % 256);
                                                                             program[if_back[if_index] + 4 + 1] = (byte)(pc / 256);
                                                                         }
-                                                                        else_seen[if_index] = (char)0;
+                                                                        else_seen[if_index] = '\0';
                                                                         if_back[if_index] = pc;
                                                                         if_index++;
                                                                         program[pc] = 182;
@@ -3128,7 +3128,7 @@ namespace Quasara
 
                     else if (String.Compare(token, "iftemp", true) == 0)
                     {
-                        else_seen[if_index] = (char)0;
+                        else_seen[if_index] = '\0';
                         if_back[if_index] = pc;
                         if_index++;
                         token = nexttoken(text, ref inputpc);
@@ -3251,7 +3251,7 @@ namespace Quasara
 
                     else if (String.Compare(token, "ifgas", true) == 0)
                     {
-                        else_seen[if_index] = (char)0;
+                        else_seen[if_index] = '\0';
                         if_back[if_index] = pc;
                         if_index++;
                         token = nexttoken(text, ref inputpc);
@@ -3372,7 +3372,7 @@ namespace Quasara
 
                     else if (String.Compare(token, "iflaser", true) == 0)
                     {
-                        else_seen[if_index] = (char)0;
+                        else_seen[if_index] = '\0';
                         if_back[if_index] = pc;
                         if_index++;
                         token = nexttoken(text, ref inputpc);
@@ -3493,7 +3493,7 @@ namespace Quasara
 
                     else if (String.Compare(token, "ifextra", true) == 0)
                     {
-                        else_seen[if_index] = (char)0;
+                        else_seen[if_index] = '\0';
                         if_back[if_index] = pc;
                         if_index++;
                         token = nexttoken(text, ref inputpc);
@@ -3614,7 +3614,7 @@ namespace Quasara
 
                     else if (String.Compare(token, "if7line", true) == 0)
                     {
-                        else_seen[if_index] = (char)0;
+                        else_seen[if_index] = '\0';
                         if_back[if_index] = pc;
                         if_index++;
                         token = nexttoken(text, ref inputpc);
@@ -3782,7 +3782,7 @@ namespace Quasara
 
                     else if (String.Compare(token, "if4line", true) == 0)
                     {
-                        else_seen[if_index] = (char)0;
+                        else_seen[if_index] = '\0';
                         if_back[if_index] = pc;
                         if_index++;
                         token = nexttoken(text, ref inputpc);
@@ -3942,7 +3942,7 @@ namespace Quasara
 
                     else if (String.Compare(token, "iflight", true) == 0)
                     {
-                        else_seen[if_index] = (char)0;
+                        else_seen[if_index] = '\0';
                         if_back[if_index] = pc;
                         if_index++;
                         token = nexttoken(text, ref inputpc);
@@ -4085,7 +4085,7 @@ namespace Quasara
 
                     else if (String.Compare(token, "if4light", true) == 0)
                     {
-                        else_seen[if_index] = (char)0;
+                        else_seen[if_index] = '\0';
                         if_back[if_index] = pc;
                         if_index++;
                         token = nexttoken(text, ref inputpc);
@@ -4238,7 +4238,7 @@ namespace Quasara
 
                     else if (String.Compare(token, "ifclap", true) == 0)
                     {
-                        else_seen[if_index] = (char)0;
+                        else_seen[if_index] = '\0';
                         if_back[if_index] = pc;
                         if_index++;
                         token = nexttoken(text, ref inputpc);
@@ -4310,7 +4310,7 @@ namespace Quasara
 
                     else if (String.Compare(token, "iffar", true) == 0)
                     {
-                        else_seen[if_index] = (char)0;
+                        else_seen[if_index] = '\0';
                         if_back[if_index] = pc;
                         if_index++;
                         token = nexttoken(text, ref inputpc);
@@ -4470,7 +4470,7 @@ namespace Quasara
 
                     else if (String.Compare(token, "iffire", true) == 0)
                     {
-                        else_seen[if_index] = (char)0;
+                        else_seen[if_index] = '\0';
                         if_back[if_index] = pc;
                         if_index++;
                         token = nexttoken(text, ref inputpc);
@@ -4657,7 +4657,7 @@ namespace Quasara
                                             token = nexttoken(text, ref inputpc);
                                             if (token == "+" || token == "-" || token == "/" || token == "*" || token == "^" || token == "&" || token == "|")
                                             {
-                                                di = (byte)getint(token);
+                                                di = getint(token);
                                                 token = nexttoken(text, ref inputpc);
                                                 if (tokentype(token) == 'r')
                                                 {
@@ -4807,7 +4807,7 @@ namespace Quasara
                                     }
                                     else if (token == "+" || token == "-" || token == "/" || token == "*" || token == "^" || token == "&" || token == "|")
                                     {
-                                        di = (byte)getint(token);
+                                        di = getint(token);
                                         token = nexttoken(text, ref inputpc);
                                         if (tokentype(token) == 'r')
                                         {

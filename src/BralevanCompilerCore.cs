@@ -246,7 +246,6 @@ namespace Quasara
 
 			 error++;
 			 string errorstring;
-			 string ccommand1;
 			 if (ctoken==" ")
 			 {
 				 endlinecount++;
@@ -258,7 +257,7 @@ namespace Quasara
 				 endlinecount++;
 				 // The end-of-line token has already been read, so the line reported is the count
 				 // after the increment.
-				 errorstring= string.Format(("error line:{0}  param={1} command={2}"),(endlinecount),(param),(ccommand));
+				 errorstring= string.Format("error line:{0}  param={1} command={2}",endlinecount,param,ccommand);
 				 errorMessage=errorMessage+errorstring+"  "+messagein+"\r\n";
 				 return;
 			 }
@@ -267,12 +266,11 @@ namespace Quasara
 			 do
 			 {
 				 ctoken=nexttoken(text,ref inputpc);
-				 ccommand1=ctoken;
-			 }while((tokentype(ctoken)!='e')&&(tokentype(ccommand1)!='x'));
+			 }while((tokentype(ctoken)!='e')&&(tokentype(ctoken)!='x'));
 			 endlinecount++;
 			  // The skip consumed this line's endln, so one is subtracted to report the faulty
 			  // line.
-			  errorstring= string.Format(("error line:{0}  param={1} command={2}"),(endlinecount-1),(param),(ccommand));
+			  errorstring= string.Format("error line:{0}  param={1} command={2}",endlinecount-1,param,ccommand);
 			  errorMessage=errorMessage+errorstring+"  "+messagein+"\r\n";
 
 		 }
