@@ -825,7 +825,7 @@ namespace Quasara
             this.Name = "frmMain";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Quasara v3.1 95.02.18";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frmMain_Load);
             ((System.ComponentModel.ISupportInitialize)(this.picNextL)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picExitL)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picHomeS1)).EndInit();

@@ -40,7 +40,7 @@ namespace Quasara
         private bool FlagS2Magnet;
         private bool FlagS3Magnet;
         private bool FlagS4Magnet;
-        private bool FlagS2Clamp;
+        private bool FlagS2Clap;
         private bool FlagS1Joystiq;
         private bool FlagS2Joystiq;
         private bool FlagS3Joystiq;
@@ -107,10 +107,9 @@ namespace Quasara
         }
 
         /// <summary>
-        /// Load handler, wired to the form's Load event despite its name. Restores the socket
-        /// choices saved by the Next button from per-user registry values.
+        /// Restores the socket choices saved by the Next button from per-user registry values.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmMain_Load(object sender, EventArgs e)
         {
             try
             {
@@ -242,7 +241,7 @@ namespace Quasara
         {
             // Branches compare exact, case-sensitive item strings. Text that matches no branch
             // changes nothing in the switch, but the lists below are still rebuilt.
-            String motor = ((ComboBox)sender).Text.ToString();
+            String module = ((ComboBox)sender).Text.ToString();
 
             try
             {
@@ -251,7 +250,7 @@ namespace Quasara
                     case "cBoxSocket1":
                         // Home is offered only in socket 1's list. It uses chip "auto" and code
                         // 102.
-                        if (motor == "Home")
+                        if (module == "Home")
                         {
                             picHomeS1.Visible = true;
                             picMagnetS1.Visible = false;
@@ -300,7 +299,7 @@ namespace Quasara
                             }
 
                         }
-                        if (motor == "Magnet")
+                        if (module == "Magnet")
                         {
                             picHomeS1.Visible = false;
                             picMagnetS1.Visible = true;
@@ -343,7 +342,7 @@ namespace Quasara
                                 p2 = 0;
                             }
                         }
-                        if (motor == "Joystiq")
+                        if (module == "Joystiq")
                         {
                             picHomeS1.Visible = false;
                             picMagnetS1.Visible = false;
@@ -386,7 +385,7 @@ namespace Quasara
                                 p2 = 0;
                             }
                         }
-                        if (motor == "Servo")
+                        if (module == "Servo")
                         {
                             picHomeS1.Visible = false;
                             picMagnetS1.Visible = false;
@@ -429,7 +428,7 @@ namespace Quasara
                                 p2 = 0;
                             }
                         }
-                        if (motor == "4Far")
+                        if (module == "4Far")
                         {
                             picHomeS1.Visible = false;
                             picMagnetS1.Visible = false;
@@ -475,7 +474,7 @@ namespace Quasara
                         // 7Line spans sockets 1 and 2. Socket 1 gets code 81 and socket 2 gets
                         // code 82. Socket 2's combo is disabled and shows the 7Line picture and
                         // text, so it cannot be given a module of its own while this choice holds.
-                        if (motor == "7Line")
+                        if (module == "7Line")
                         {
                             picHomeS1.Visible = false;
                             picMagnetS1.Visible = false;
@@ -518,7 +517,7 @@ namespace Quasara
                             pic4lightS2.Visible = false;
 
                             FlagS2Magnet = false;
-                            FlagS2Clamp = false;
+                            FlagS2Clap = false;
                             FlagS2Joystiq = false;
                             FlagS2Servo = false;
                             FlagS24Space = false;
@@ -528,7 +527,7 @@ namespace Quasara
                             FlagS24Light = false;
                             chip2 = "";
                         }
-                        if (motor == "4Line")
+                        if (module == "4Line")
                         {
                             picHomeS1.Visible = false;
                             picMagnetS1.Visible = false;
@@ -571,7 +570,7 @@ namespace Quasara
                                 p2 = 0;
                             }
                         }
-                        if (motor == "Fire")
+                        if (module == "Fire")
                         {
                             picHomeS1.Visible = false;
                             picMagnetS1.Visible = false;
@@ -614,7 +613,7 @@ namespace Quasara
                                 p2 = 0;
                             }
                         }
-                        if (motor == "4Light")
+                        if (module == "4Light")
                         {
                             picHomeS1.Visible = false;
                             picMagnetS1.Visible = false;
@@ -661,7 +660,7 @@ namespace Quasara
                         // gets the placeholder "Soket 1", which Next saves and which matches no
                         // list item on restore. Socket 2 is re-enabled only inside the 7Line test
                         // below.
-                        if (motor == "Free")
+                        if (module == "Free")
                         {
                             FlagS1Magnet = false;
                             FlagS1Joystiq = false;
@@ -704,8 +703,8 @@ namespace Quasara
                         break;
                     // Socket 2's branches never touch socket 1. Clap exists only in this socket.
                     case "cBoxSocket2":
-                        ItemSoket2 = motor;
-                        if (motor == "Magnet")
+                        ItemSoket2 = module;
+                        if (module == "Magnet")
                         {
                             picMagnetS2.Visible = true;
                             picJoystiqS2.Visible = false;
@@ -717,7 +716,7 @@ namespace Quasara
                             pic4lightS2.Visible = false;
 
                             FlagS2Magnet = true;
-                            FlagS2Clamp = false;
+                            FlagS2Clap = false;
                             FlagS2Joystiq = false;
                             FlagS2Servo = false;
                             FlagS24Space = false;
@@ -731,7 +730,7 @@ namespace Quasara
                             chip2 = "magnet";
 
                         }
-                        if (motor == "Clap")
+                        if (module == "Clap")
                         {
                             picMagnetS2.Visible = false;
                             picJoystiqS2.Visible = false;
@@ -743,7 +742,7 @@ namespace Quasara
                             pic4lightS2.Visible = false;
 
                             FlagS2Magnet = false;
-                            FlagS2Clamp = true;
+                            FlagS2Clap = true;
                             FlagS2Joystiq = false;
                             FlagS2Servo = false;
                             FlagS24Space = false;
@@ -756,7 +755,7 @@ namespace Quasara
                             p2 = 11;
                             chip2 = "clap";
                         }
-                        if (motor == "Joystiq")
+                        if (module == "Joystiq")
                         {
                             picMagnetS2.Visible = false;
                             picJoystiqS2.Visible = true;
@@ -768,7 +767,7 @@ namespace Quasara
                             pic4lightS2.Visible = false;
 
                             FlagS2Magnet = false;
-                            FlagS2Clamp = false;
+                            FlagS2Clap = false;
                             FlagS2Joystiq = true;
                             FlagS2Servo = false;
                             FlagS24Space = false;
@@ -781,7 +780,7 @@ namespace Quasara
                             p2 = 61;
                             chip2 = "control";
                         }
-                        if (motor == "Servo")
+                        if (module == "Servo")
                         {
                             picMagnetS2.Visible = false;
                             picJoystiqS2.Visible = false;
@@ -793,7 +792,7 @@ namespace Quasara
                             pic4lightS2.Visible = false;
 
                             FlagS2Magnet = false;
-                            FlagS2Clamp = false;
+                            FlagS2Clap = false;
                             FlagS2Joystiq = false;
                             FlagS2Servo = true;
                             FlagS24Space = false;
@@ -806,7 +805,7 @@ namespace Quasara
                             p2 = 91;
                             chip2 = "servo";
                         }
-                        if (motor == "4Far")
+                        if (module == "4Far")
                         {
                             picMagnetS2.Visible = false;
                             picJoystiqS2.Visible = false;
@@ -818,7 +817,7 @@ namespace Quasara
                             pic4lightS2.Visible = false;
 
                             FlagS2Magnet = false;
-                            FlagS2Clamp = false;
+                            FlagS2Clap = false;
                             FlagS2Joystiq = false;
                             FlagS2Servo = false;
                             FlagS24Space = true;
@@ -831,7 +830,7 @@ namespace Quasara
                             p2 = 31;
                             chip2 = "far4";
                         }
-                        if (motor == "4Line")
+                        if (module == "4Line")
                         {
                             picMagnetS2.Visible = false;
                             picJoystiqS2.Visible = false;
@@ -843,7 +842,7 @@ namespace Quasara
                             pic4lightS2.Visible = false;
 
                             FlagS2Magnet = false;
-                            FlagS2Clamp = false;
+                            FlagS2Clap = false;
                             FlagS2Joystiq = false;
                             FlagS2Servo = false;
                             FlagS24Space = false;
@@ -856,7 +855,7 @@ namespace Quasara
                             p2 = 41;
                             chip2 = "line4";
                         }
-                        if (motor == "Fire")
+                        if (module == "Fire")
                         {
                             picMagnetS2.Visible = false;
                             picJoystiqS2.Visible = false;
@@ -868,7 +867,7 @@ namespace Quasara
                             pic4lightS2.Visible = false;
 
                             FlagS2Magnet = false;
-                            FlagS2Clamp = false;
+                            FlagS2Clap = false;
                             FlagS2Joystiq = false;
                             FlagS2Servo = false;
                             FlagS24Space = false;
@@ -881,7 +880,7 @@ namespace Quasara
                             p2 = 71;
                             chip2 = "fire";
                         }
-                        if (motor == "4Light")
+                        if (module == "4Light")
                         {
                             picMagnetS2.Visible = false;
                             picJoystiqS2.Visible = false;
@@ -893,7 +892,7 @@ namespace Quasara
                             pic4lightS2.Visible = true;
 
                             FlagS2Magnet = false;
-                            FlagS2Clamp = false;
+                            FlagS2Clap = false;
                             FlagS2Joystiq = false;
                             FlagS2Servo = false;
                             FlagS24Space = false;
@@ -908,10 +907,10 @@ namespace Quasara
                         }
                         // Free sets code 0 and the placeholder text "Soket 2", which matches no
                         // list item when restored.
-                        if (motor == "Free")
+                        if (module == "Free")
                         {
                             FlagS2Magnet = false;
-                            FlagS2Clamp = false;
+                            FlagS2Clap = false;
                             FlagS2Joystiq = false;
                             FlagS2Servo = false;
                             FlagS24Space = false;
@@ -936,8 +935,8 @@ namespace Quasara
                     // Sockets 3 and 4 offer only Magnet, Joystiq, Sensor and Free. Sensor uses
                     // chip "Sensor" with code 103 here and 104 in socket 4.
                     case "cBoxSocket3":
-                        ItemSoket3 = motor;
-                        if (motor == "Magnet")
+                        ItemSoket3 = module;
+                        if (module == "Magnet")
                         {
                             picMagnetS3.Visible = true;
                             picJoystiqS3.Visible = false;
@@ -952,7 +951,7 @@ namespace Quasara
                             chip3 = "magnet";
 
                         }
-                        if (motor == "Joystiq")
+                        if (module == "Joystiq")
                         {
                             picMagnetS3.Visible = false;
                             picJoystiqS3.Visible = true;
@@ -966,7 +965,7 @@ namespace Quasara
                             p3 = 63;
                             chip3 = "control";
                         }
-                        if (motor == "Sensor")
+                        if (module == "Sensor")
                         {
                             picMagnetS3.Visible = false;
                             picJoystiqS3.Visible = false;
@@ -982,7 +981,7 @@ namespace Quasara
                         }
                         // Free sets code 0 and the placeholder "Soket 3", which matches no list
                         // item when restored.
-                        if (motor == "Free")
+                        if (module == "Free")
                         {
                             FlagS3Magnet = false;
                             FlagS3Joystiq = false;
@@ -998,8 +997,8 @@ namespace Quasara
 
                         break;
                     case "cBoxSocket4":
-                        ItemSoket4 = motor;
-                        if (motor == "Magnet")
+                        ItemSoket4 = module;
+                        if (module == "Magnet")
                         {
                             picMagnetS4.Visible = true;
                             picJoystiqS4.Visible = false;
@@ -1014,7 +1013,7 @@ namespace Quasara
                             chip4 = "magnet";
 
                         }
-                        if (motor == "Joystiq")
+                        if (module == "Joystiq")
                         {
                             picMagnetS4.Visible = false;
                             picJoystiqS4.Visible = true;
@@ -1028,7 +1027,7 @@ namespace Quasara
                             p4 = 64;
                             chip4 = "control";
                         }
-                        if (motor == "Sensor")
+                        if (module == "Sensor")
                         {
                             picMagnetS4.Visible = false;
                             picJoystiqS4.Visible = false;
@@ -1042,7 +1041,7 @@ namespace Quasara
                             p4 = 104;
                             chip4 = "Sensor";
                         }
-                        if (motor == "Free")
+                        if (module == "Free")
                         {
                             FlagS4Magnet = false;
                             FlagS4Joystiq = false;
