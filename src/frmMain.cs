@@ -1,7 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Timers;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
@@ -113,11 +110,6 @@ namespace Quasara
         {
             try
             {
-                string path = Application.ExecutablePath.ToString();
-                int i = (path.Length - 19);
-                path = path.Remove(i, 19);
-                path += "images\\";
-
                 // Setting SelectedItem raises the shared selection handler, which redoes pictures,
                 // flags, codes and lists exactly as a user pick would. Socket 1 must be restored
                 // first, because its 7Line branch claims socket 2 and every call rebuilds all
@@ -193,7 +185,7 @@ namespace Quasara
             {
                 timer1.Enabled = false;
                 timer2.Enabled = true;
-                if ((!picHomeMouseIn && (!picHomeClick)))
+                if (!picHomeMouseIn && !picHomeClick)
                 {
                     timer1.Enabled = false;
                     timer2.Enabled = false;
@@ -216,7 +208,7 @@ namespace Quasara
             {
                 timer1.Enabled = true;
                 timer2.Enabled = false;
-                if ((!picHomeMouseIn && (!picHomeClick)))
+                if (!picHomeMouseIn && !picHomeClick)
                 {
                     timer1.Enabled = false;
                     timer2.Enabled = false;
@@ -241,7 +233,7 @@ namespace Quasara
         {
             // Branches compare exact, case-sensitive item strings. Text that matches no branch
             // changes nothing in the switch, but the lists below are still rebuilt.
-            String module = ((ComboBox)sender).Text.ToString();
+            String module = ((ComboBox)sender).Text;
 
             try
             {
