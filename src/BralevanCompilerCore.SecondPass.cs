@@ -1212,6 +1212,8 @@ namespace Quasara
                                                 if (r > 20)
                                                 {
                                                     errormessage(token, "for", "there are just 1-20 registers", 1);
+                                                    // The rejected for still pairs with its next, as in the first pass.
+                                                    for_index++;
                                                 }
                                                 else
                                                 {

@@ -55,6 +55,12 @@ namespace Quasara.Tests
         }
 
         [Fact]
+        public void AForOnARegisterAbove20_IsAnError_EvenBeforeAnotherFor()
+        {
+            Assert.Contains("command=for  there are just 1-20 registers", Compile("for r.50 = 2\nnext\nfor r.20 = 1\nnext"));
+        }
+
+        [Fact]
         public void AWordItDoesNotKnow_IsTakenForALabelWithoutItsColon()
         {
             Assert.Contains("command=Label  miss \":\"", Compile("jump 3"));
